@@ -2,8 +2,6 @@ using Kingdee.BOS;
 using Kingdee.BOS.Core.Metadata;
 using Kingdee.BOS.Core.Metadata.EntityElement;
 using Kingdee.BOS.Core.Metadata.FieldElement;
-using Kingdee.BOS.Core.Permission;
-using Kingdee.BOS.ServiceHelper;
 using Kingdee.BOS.Util;
 
 namespace Kingdee.K3.BD.BarCode.Core

@@ -1,7 +1,4 @@
 using Kingdee.BOS;
-using Kingdee.BOS.Contracts;
-using Kingdee.BOS.Core;
-using Kingdee.BOS.Core.DynamicForm;
 using Kingdee.BOS.Core.Metadata;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

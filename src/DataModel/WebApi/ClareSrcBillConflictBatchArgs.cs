@@ -1,4 +1,3 @@
-using Kingdee.BOS.Core.DynamicForm;
 using System.Collections.Generic;
 
 namespace Kingdee.K3.BD.BarCode.Core.DataModel.WebApi

@@ -1,4 +1,3 @@
-using Kingdee.BOS.Core.DynamicForm;
 using Newtonsoft.Json.Linq;
 
 namespace Kingdee.K3.BD.BarCode.Core.DataModel.WebApi
