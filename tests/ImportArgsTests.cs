@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using Kingdee.K3.BD.BarCode.Core.DataModel.WebApi;
 using Newtonsoft.Json;
 
@@ -21,6 +23,23 @@ namespace BarCode.Core.Tests
             Assert.Equal(2, args._Info.EntryProperties.Count);
             Assert.Equal(4, (int)args._Info.EntryProperties[1]["FQty"]);
             Assert.Equal(1, args._VS);
+        }
+
+        [Fact]
+        public void InventoryImportArgs_DefaultsLastUpdateTimeTo1970InAnyCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+                var args = JsonConvert.DeserializeObject<InventoryImportArgs>(@"{ ""_Barcode"": ""B1"" }");
+
+                Assert.Equal(new DateTime(1970, 1, 1), args._Lastupdatetime);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Kingdee.K3.BD.BarCode.Core.DataModel.WebApi;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -38,6 +39,21 @@ namespace BarCode.Core.Tests
             Assert.Equal(5, (int)json["_info"]["Id"]);
             Assert.False((bool)json["_isStandardEdition"]);
             Assert.Null(json["sysDate"]);
+
+            // The dates stay Gregorian with colons whatever the server's culture.
+            var culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+                ServiceOutArgAbstract.startDate = new DateTime(2026, 12, 14, 8, 5, 3, 7);
+                var dated = new ServiceOutArgs(OutCodeItem.Success, "ok") { sysDate = new DateTime(2026, 12, 14, 8, 5, 4, 0) };
+                Assert.Equal("2026-12-14 08:05:03.007", dated._startDate);
+                Assert.Equal("2026-12-14 08:05:04.000", dated._sysDate);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

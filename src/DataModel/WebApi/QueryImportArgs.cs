@@ -15,10 +15,9 @@ namespace Kingdee.K3.BD.BarCode.Core.DataModel.WebApi
         private int _rowNum = 0;
         private int _maxNum = 50;
         /// <summary>
-        /// DateTime.Parse uses the current culture; 1970-01-01 is the default lower bound for
-        /// incremental sync when no time is sent.
+        /// 1970-01-01 is the default lower bound for incremental sync when no time is sent.
         /// </summary>
-        private DateTime _lastupdatetime = DateTime.Parse("1970-01-01");
+        private DateTime _lastupdatetime = new DateTime(1970, 1, 1);
         private List<string> billids;
         private bool _getMainRule;
         /// <summary>

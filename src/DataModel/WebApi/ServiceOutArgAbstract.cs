@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 
 using System;
 using System.ComponentModel;
+using System.Globalization;
 
 namespace Kingdee.K3.BD.BarCode.Core.DataModel.WebApi
 {
@@ -51,12 +52,12 @@ namespace Kingdee.K3.BD.BarCode.Core.DataModel.WebApi
 
 		public string _sysDate
 		{
-			get { return sysDate.ToString("yyyy-MM-dd HH:mm:ss.fff"); }
+			get { return sysDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture); }
 		}
 
 		public string _startDate
 		{
-			get { return startDate.ToString("yyyy-MM-dd HH:mm:ss.fff"); }
+			get { return startDate.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture); }
 		}
 
 		/// <summary>
